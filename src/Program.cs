@@ -1,0 +1,6 @@
+namespace WinformCL;
+static class Program
+{
+    [STAThread]
+    static void Main() => Application.Run(new Form1());
+}
