@@ -20,16 +20,15 @@ namespace WinformCL
             SongData data = settings.savePattern();
 
             // The cast drops any fraction, so 179.8 shows as 179.
-            var tmpBPM = (int)data.song.BPM;
-            var tmpSR = data.song.rating;
+            var bpm = (int)data.song.BPM;
             var peakBPM = (int)data.song.peakBPM;
 
             // The BPM label changes only when the returned accuracy exactly equals the requested
             // one; otherwise it keeps its previous text.
             if (data.accuracy == settings.accuracy)
-                BPMresultLabel.Text = $"BPM was set to {tmpBPM}";
+                BPMresultLabel.Text = $"BPM was set to {bpm}";
 
-            SRresultLabel.Text = $"Song Rating is {tmpSR}";
+            SRresultLabel.Text = $"Song Rating is {data.song.rating}";
             PeakBPM.Text = $"Peak BPM is {peakBPM}";
         }
     }
